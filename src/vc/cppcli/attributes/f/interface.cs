@@ -1,0 +1,45 @@
+using System;
+
+public partial class NotificationBaseWrapper : IDisposable
+{
+    private unsafe Evritra.Udc.ClientBroker.INotificationBase* notificationInstance;
+
+    /// <summary>
+    /// Releases the native instance only on the disposing path; finalizer calls with false leave it
+    /// untouched.
+    /// </summary>
+    protected virtual void Dispose(bool disposing)
+    {
+        if (disposing)
+        {
+            ReleaseNotificationInstance();
+        }
+    }
+
+    /// <summary>
+    /// Suppresses finalization after release so the native object is not released a second time.
+    /// </summary>
+    public void Dispose()
+    {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+}
+
+namespace vc.cppcli.attributes.f
+{
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    internal class CppInlineNamespaceAttribute : Attribute
+    {
+        public CppInlineNamespaceAttribute(string name) { }
+    }
+}
+
+namespace vc.cppcli.attributes.g
+{
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    internal class CppInlineNamespaceAttribute : Attribute
+    {
+        public CppInlineNamespaceAttribute(string name) { }
+    }
+}
