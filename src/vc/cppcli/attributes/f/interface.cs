@@ -4,6 +4,20 @@ public partial class NotificationBaseWrapper : IDisposable
 {
     private unsafe Evritra.Udc.ClientBroker.INotificationBase* notificationInstance;
 
+    public unsafe NotificationBaseWrapper(Evritra.Udc.ClientBroker.INotificationBase* notificationInstance)
+    {
+        this.notificationInstance = notificationInstance;
+    }
+
+    private unsafe void ReleaseNotificationInstance()
+    {
+        if (notificationInstance != null)
+        {
+            notificationInstance->Release();
+            notificationInstance = null;
+        }
+    }
+
     /// <summary>
     /// Releases the native instance only on the disposing path; finalizer calls with false leave it
     /// untouched.
