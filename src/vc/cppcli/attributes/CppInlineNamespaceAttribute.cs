@@ -29,3 +29,21 @@ namespace vc.cppcli.attributes.e
         public CppInlineNamespaceAttribute(string name) { }
     }
 }
+
+namespace vc.cppcli.attributes.f
+{
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    internal class CppInlineNamespaceAttribute : Attribute
+    {
+        public CppInlineNamespaceAttribute(string name) { }
+    }
+}
+
+namespace vc.cppcli.attributes.g
+{
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    internal class CppInlineNamespaceAttribute : Attribute
+    {
+        public CppInlineNamespaceAttribute(string name) { }
+    }
+}

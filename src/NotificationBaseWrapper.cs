@@ -39,21 +39,3 @@ public partial class NotificationBaseWrapper : IDisposable
         GC.SuppressFinalize(this);
     }
 }
-
-namespace vc.cppcli.attributes.f
-{
-    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
-    internal class CppInlineNamespaceAttribute : Attribute
-    {
-        public CppInlineNamespaceAttribute(string name) { }
-    }
-}
-
-namespace vc.cppcli.attributes.g
-{
-    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
-    internal class CppInlineNamespaceAttribute : Attribute
-    {
-        public CppInlineNamespaceAttribute(string name) { }
-    }
-}
