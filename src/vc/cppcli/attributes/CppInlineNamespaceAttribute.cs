@@ -47,3 +47,24 @@ namespace vc.cppcli.attributes.g
         public CppInlineNamespaceAttribute(string name) { }
     }
 }
+
+namespace vc.cppcli.attributes.h
+{
+    /// <summary>
+    /// AllowMultiple lets one assembly carry several of these attributes, one per name.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    internal class CppInlineNamespaceAttribute : Attribute
+    {
+        public CppInlineNamespaceAttribute(string name) { }
+    }
+}
+
+namespace vc.cppcli.attributes.d
+{
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    internal class CppInlineNamespaceAttribute : Attribute
+    {
+        public CppInlineNamespaceAttribute(string name) { }
+    }
+}

@@ -1,26 +1,3 @@
-using System;
-
-namespace vc.cppcli.attributes.h
-{
-    /// <summary>
-    /// AllowMultiple lets one assembly carry several of these attributes, one per name.
-    /// </summary>
-    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
-    internal class CppInlineNamespaceAttribute : Attribute
-    {
-        public CppInlineNamespaceAttribute(string name) { }
-    }
-}
-
-namespace vc.cppcli.attributes.d
-{
-    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
-    internal class CppInlineNamespaceAttribute : Attribute
-    {
-        public CppInlineNamespaceAttribute(string name) { }
-    }
-}
-
 namespace CPP_CLI
 {
     public class ConnectionDetails
