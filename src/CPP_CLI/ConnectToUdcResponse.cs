@@ -41,7 +41,7 @@ namespace CPP_CLI
         {
             // Starts with an empty Message, so cppCliMessage is not null until a caller replaces
             // it.
-            cppCliMessage = new CPP_CLI.Message();
+            cppCliMessage = new Message();
         }
         /// <summary>
         /// Defaults to false until set, even though a Message already exists.
